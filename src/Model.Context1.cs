@@ -1,5 +1,29 @@
 using System;
 namespace ShopSmart.Dal {
+public class CategorySort
+{
+        int _SupermarketId;
+        public int SupermarketId { get { return _SupermarketId; } set { _SupermarketId = value; } }
+    
+        int _CategoryId;
+        public int CategoryId { get { return _CategoryId; } set { _CategoryId = value; } }
+    
+        int _Sort;
+        public int Sort { get { return _Sort; } set { _Sort = value; } }
+}
+
+public class Customer
+{
+        int _Id;
+        public int Id { get { return _Id; } set { _Id = value; } }
+    
+        string _UserName;
+        public string UserName { get { return _UserName; } set { _UserName = value; } }
+    
+        int _UserTypeId;
+        public int UserTypeId { get { return _UserTypeId; } set { _UserTypeId = value; } }
+}
+
 /// <summary>
 /// Flattened row. Each row holds one item's values together with its list, store and customer
 /// values, so those repeat on every row of the same list. Property names must match the result
@@ -95,6 +119,24 @@ public class GetProductsBySupermarkrt_Result
     
         int _SuperMarketId;
         public int SuperMarketId { get { return _SuperMarketId; } set { _SuperMarketId = value; } }
+}
+
+public class ShopList
+{
+        int _Id;
+        public int Id { get { return _Id; } set { _Id = value; } }
+    
+        string _Title;
+        public string Title { get { return _Title; } set { _Title = value; } }
+    
+        System.DateTime _Date;
+        public System.DateTime Date { get { return _Date; } set { _Date = value; } }
+    
+        int _SupermarketId;
+        public int SupermarketId { get { return _SupermarketId; } set { _SupermarketId = value; } }
+    
+        int _CustomerId;
+        public int CustomerId { get { return _CustomerId; } set { _CustomerId = value; } }
 }
 
 public class sp_helpdiagramdefinition_Result
